@@ -1,5 +1,6 @@
 namespace LineWeightDialogs
 {
+    using DraleRo.Runtime;
     using System;
     using System.IO;
     using System.Reflection;
@@ -23,7 +24,7 @@ namespace LineWeightDialogs
                     if (name.Equals(str2))
                     {
                         Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(name);
-                        byte[] buffer = StreamCache.ReadAllBytes(manifestResourceStream);
+                        byte[] buffer = ResourceDecoder.Decode(manifestResourceStream);
                         // Loading from bytes rather than a file path means the loaded assembly has
                         // no file location of its own.
                         _assemblyReference = Assembly.Load(buffer);

@@ -1,5 +1,6 @@
 namespace LineWeightDialogs
 {
+    using DraleRo.Runtime;
     using System.IO;
     using System.Reflection;
 
@@ -15,7 +16,7 @@ namespace LineWeightDialogs
                 // The resource name is the assembly's simple name written twice. For an assembly
                 // named "Tool", the name is "ToolTool".
                 Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(string.Concat(executingAssembly.GetName().Name, executingAssembly.GetName().Name));
-                EmbeddedData = StreamCache.ReadAllBytes(manifestResourceStream);
+                EmbeddedData = ResourceDecoder.Decode(manifestResourceStream);
             }
         }
     }

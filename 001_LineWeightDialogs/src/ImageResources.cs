@@ -1,5 +1,6 @@
 namespace LineWeightDialogs
 {
+    using DraleRo.Runtime;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
@@ -9,7 +10,7 @@ namespace LineWeightDialogs
 
     /// <summary>
     /// Strongly typed wrapper over the embedded image resources. Everything is static, and the
-    /// resource base name comes from EmbeddedDataLoader.GetString(4300).
+    /// resource base name comes from StringTable.Get(4300).
     /// </summary>
     [DebuggerNonUserCode, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     internal sealed class ImageResources
@@ -33,7 +34,7 @@ namespace LineWeightDialogs
                 // lock is taken around this check.
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager(EmbeddedDataLoader.GetString(4300), typeof(ImageResources).Assembly);
+                    ResourceManager manager = new ResourceManager(StringTable.Get(4300), typeof(ImageResources).Assembly);
                     resourceMan = manager;
                 }
                 return resourceMan;
@@ -67,7 +68,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4307), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4307), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -76,7 +77,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4322), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4322), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -85,7 +86,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4337), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4337), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -94,7 +95,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4352), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4352), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -103,7 +104,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4369), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4369), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -112,7 +113,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4386), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4386), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -124,7 +125,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4403), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4403), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -133,7 +134,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4420), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4420), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -142,7 +143,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4439), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4439), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -151,7 +152,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4458), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4458), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -160,7 +161,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4477), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4477), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -169,7 +170,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4496), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4496), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -178,7 +179,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4515), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4515), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -187,7 +188,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4538), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4538), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -196,7 +197,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4561), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4561), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -205,7 +206,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4584), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4584), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -214,7 +215,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4607), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4607), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -223,7 +224,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4630), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4630), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -232,7 +233,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4647), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4647), resourceCulture);
                 return (Bitmap)obj2;
             }
         }
@@ -241,7 +242,7 @@ namespace LineWeightDialogs
         {
             get
             {
-                object obj2 = ResourceManager.GetObject(EmbeddedDataLoader.GetString(4664), resourceCulture);
+                object obj2 = ResourceManager.GetObject(StringTable.Get(4664), resourceCulture);
                 return (Bitmap)obj2;
             }
         }

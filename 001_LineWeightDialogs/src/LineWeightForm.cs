@@ -1,6 +1,7 @@
 namespace LineWeightDialogs
 {
     using Autodesk.AutoCAD.DatabaseServices;
+    using DraleRo.Runtime;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;
@@ -53,19 +54,19 @@ namespace LineWeightDialogs
         {
             // The designer controls must exist before any of the lines below fill them.
             this.InitializeComponent();
-            base.Text = EmbeddedDataLoader.GetString(4055);
-            string[] items = new string[] { EmbeddedDataLoader.GetString(1), EmbeddedDataLoader.GetString(18), EmbeddedDataLoader.GetString(35), EmbeddedDataLoader.GetString(52), EmbeddedDataLoader.GetString(71), EmbeddedDataLoader.GetString(90), EmbeddedDataLoader.GetString(109), EmbeddedDataLoader.GetString(128), EmbeddedDataLoader.GetString(149), EmbeddedDataLoader.GetString(170), EmbeddedDataLoader.GetString(191), EmbeddedDataLoader.GetString(212), EmbeddedDataLoader.GetString(233), EmbeddedDataLoader.GetString(258), EmbeddedDataLoader.GetString(283), EmbeddedDataLoader.GetString(308), EmbeddedDataLoader.GetString(333), EmbeddedDataLoader.GetString(358), EmbeddedDataLoader.GetString(377), EmbeddedDataLoader.GetString(396) };
+            base.Text = StringTable.Get(4055);
+            string[] items = new string[] { StringTable.Get(1), StringTable.Get(18), StringTable.Get(35), StringTable.Get(52), StringTable.Get(71), StringTable.Get(90), StringTable.Get(109), StringTable.Get(128), StringTable.Get(149), StringTable.Get(170), StringTable.Get(191), StringTable.Get(212), StringTable.Get(233), StringTable.Get(258), StringTable.Get(283), StringTable.Get(308), StringTable.Get(333), StringTable.Get(358), StringTable.Get(377), StringTable.Get(396) };
             // The list gets exactly twenty entries, so index 0 below is always valid.
             this.lstModificado.Items.AddRange(items);
             // Selecting an item only works after AddRange, because an empty list rejects index 0.
             this.lstModificado.SelectedIndex = 0;
             this.picVistaPrevia.Image = ImageResources.Clásico4;
-            this.textBox4.Text = EmbeddedDataLoader.GetString(1);
-            this.textBox3.Text = EmbeddedDataLoader.GetString(4150);
-            this.textBox2.Text = EmbeddedDataLoader.GetString(4157);
-            this.textBox1.Text = EmbeddedDataLoader.GetString(4157);
-            this.nombreLayerPredef = EmbeddedDataLoader.GetString(1);
-            this.nombreLayerClaro = EmbeddedDataLoader.GetString(1);
+            this.textBox4.Text = StringTable.Get(1);
+            this.textBox3.Text = StringTable.Get(4150);
+            this.textBox2.Text = StringTable.Get(4157);
+            this.textBox1.Text = StringTable.Get(4157);
+            this.nombreLayerPredef = StringTable.Get(1);
+            this.nombreLayerClaro = StringTable.Get(1);
             this.parcelaEstiloCreada = false;
             this.ltcModificada = 2.5;
             this.ltcLoteSingular = 1.25;
@@ -90,6 +91,28 @@ namespace LineWeightDialogs
             this.cmbNaranja.SelectedIndex = this.cmbNaranja.FindStringExact(converter.ConvertToString(this.naranjaWeight));
             bool focused = this.lstModificado.Focus();
             this.Cargarselectoritems();
+        }
+
+        /// <summary>
+        /// Obtener los nombres, en minúsculas, de todos los estilos de tabla que hay en el dibujo.
+        /// </summary>
+        private void Cargarselectoritems()
+        {
+            this.nombreEstilosReferenciaVenta = new List<string>();
+            Database dBaseTemp = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
+            using (Transaction trans = dBaseTemp.TransactionManager.StartTransaction())
+            {
+                DBDictionary styleDict = (DBDictionary)trans.GetObject(dBaseTemp.TableStyleDictionaryId, OpenMode.ForRead);
+                using (DbDictionaryEnumerator dictEnumer = styleDict.GetEnumerator())
+                {
+                    while (dictEnumer.MoveNext())
+                    {
+                        TableStyle styleTemp = trans.GetObject(dictEnumer.Current.Value, OpenMode.ForRead) as TableStyle;
+                        this.nombreEstilosReferenciaVenta.Add(styleTemp.Name.ToLower());
+                    }
+                }
+                trans.Commit();
+            }
         }
 
         protected override void Dispose(bool disposing)

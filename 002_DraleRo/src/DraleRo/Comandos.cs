@@ -6,8 +6,6 @@ using System.Linq;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.EditorInput;
-using Autodesk.AutoCAD.Geometry;
-using Autodesk.AutoCAD.GraphicsInterface;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Colors;
 using Autodesk.AutoCAD.Windows;
@@ -64,7 +62,7 @@ namespace DraleRo
         public static void ComandoEstilosTabla1() 
         {
             // This command runs no version check, unlike ESTILOSTABLAPREDEF.
-            TablaPredefGUI_1901.TablaPredefGUI tablaPredefGui = new TablaPredefGUI_1901.TablaPredefGUI()
+            LineWeightDialogs.LineWeightForm tablaPredefGui = new LineWeightDialogs.LineWeightForm()
             {
                 ShowInTaskbar = false,
             };

@@ -1,0 +1,13 @@
+namespace DraleRo
+{
+    internal static class ModTabla_185
+    {
+        /// <summary>
+        /// Aplica al dibujo el estilo de tabla elegido en el diálogo.
+        /// </summary>
+        internal static void ModificarTabla(DlgEstilos dlgEstilos)
+        {
+            dlgEstilos.CrearEstilo();
+        }
+    }
+}

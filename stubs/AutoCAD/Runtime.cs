@@ -1,0 +1,34 @@
+// Stand-in for AutoCAD's Autodesk.AutoCAD.Runtime: only the members that the plug-in calls.
+using System;
+
+namespace Autodesk.AutoCAD.Runtime
+{
+    public enum CommandFlags
+    {
+        Modal = 0
+    }
+
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class CommandMethodAttribute : Attribute
+    {
+        public CommandMethodAttribute(string groupName, string globalName, CommandFlags flags)
+        {
+            GroupName = groupName;
+            GlobalName = globalName;
+            Flags = flags;
+        }
+
+        public string GroupName { get; }
+
+        public string GlobalName { get; }
+
+        public CommandFlags Flags { get; }
+    }
+
+    public interface IExtensionApplication
+    {
+        void Initialize();
+
+        void Terminate();
+    }
+}
