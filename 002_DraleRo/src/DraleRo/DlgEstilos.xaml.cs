@@ -60,9 +60,9 @@ namespace DraleRo
             //
             // Cambiar selección de combobox para las líneas.
             //
-            cbLíneaFina.SelectedItem = _tamañoLíneaFina;
-            cbLíneaMedia.SelectedItem = _tamañoLíneaMedia;
-            cbLíneaGruesa.SelectedItem = _tamañoLíneaGruesa;
+            cbLíneaFina.SelectedValue = _tamañoLíneaFina;
+            cbLíneaMedia.SelectedValue = _tamañoLíneaMedia;
+            cbLíneaGruesa.SelectedValue = _tamañoLíneaGruesa;
             //
             // Obtener los nombres de todos los estilos de tabla predefinidos existentes.
             //
@@ -204,19 +204,19 @@ namespace DraleRo
         {
             // A negative index means no selection. The previous weight is kept.
             if (cbLíneaFina.SelectedIndex < 0) return;
-            _tamañoLíneaFina = (LineWeight)cbLíneaFina.SelectedItem;
+            _tamañoLíneaFina = (LineWeight)cbLíneaFina.SelectedValue;
         }
 
         private void cbLíneaMedia_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             if (cbLíneaMedia.SelectedIndex < 0) return;
-            _tamañoLíneaMedia = (LineWeight)cbLíneaMedia.SelectedItem;
+            _tamañoLíneaMedia = (LineWeight)cbLíneaMedia.SelectedValue;
         }
 
         private void cbLíneaGruesa_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             if (cbLíneaGruesa.SelectedIndex < 0) return;
-            _tamañoLíneaGruesa = (LineWeight)cbLíneaGruesa.SelectedItem;
+            _tamañoLíneaGruesa = (LineWeight)cbLíneaGruesa.SelectedValue;
         }
 
         /// <summary>
@@ -256,10 +256,7 @@ namespace DraleRo
             // Cambiar la imagen del control que la contiene.
             //
             System.Windows.Media.Imaging.BitmapImage bitMapImage = new System.Windows.Media.Imaging.BitmapImage();
-            string prefijo = @"pack://application:,,,
-                                   /DraleRo;
-                                   Component
-                                   /Imagenes_32x";
+            string prefijo = @"pack://application:,,,/DraleRo;component/Imagenes_32x";
             //
             switch (lbEstilos.SelectedIndex)
             {
