@@ -136,13 +136,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public struct DBDictionaryEntry
     {
-        public DBDictionaryEntry(string key, ObjectId value)
+        public DBDictionaryEntry(ObjectId value)
         {
-            Key = key;
             Value = value;
         }
-
-        public string Key { get; }
 
         public ObjectId Value { get; }
     }
@@ -181,7 +178,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
             this.entries = entries;
         }
 
-        public DBDictionaryEntry Current => new DBDictionaryEntry(entries.Current.Key, entries.Current.Value);
+        public DBDictionaryEntry Current => new DBDictionaryEntry(entries.Current.Value);
 
         public bool MoveNext()
         {

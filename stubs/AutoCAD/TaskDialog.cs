@@ -22,7 +22,6 @@ namespace Autodesk.Windows
     [Flags]
     public enum TaskDialogCommonButtons
     {
-        None = 0,
         Close = 32
     }
 
@@ -85,12 +84,12 @@ namespace Autodesk.Windows
         public TaskDialogCallback Callback { get; set; }
 
         /// <summary>
-        /// The two custom buttons that callers add become Yes and No. Returns the chosen one's id,
-        /// or the message box's result when there are none.
+        /// The two custom buttons that callers add become Yes and No, their texts shown last.
+        /// Returns the chosen one's id, or the message box's result when there are none.
         /// </summary>
         public int Show(IntPtr hwndOwner)
         {
-            string text = string.Join("\n\n", new[] { MainInstruction, ContentText, ExpandedText }.Where(t => !string.IsNullOrEmpty(t)));
+            string text = string.Join("\n\n", new[] { MainInstruction, ContentText, ExpandedText }.Concat(Buttons.Select(b => b.Text)).Where(t => !string.IsNullOrEmpty(t)));
             MessageBoxButtons buttons = Buttons.Count == 0 ? MessageBoxButtons.OK : MessageBoxButtons.YesNo;
             int defaultIndex = Math.Max(0, Buttons.FindIndex(b => b.ButtonId == DefaultButton));
             DialogResult answer = MessageBox.Show(text, WindowTitle, buttons, (MessageBoxIcon)MainIcon, (MessageBoxDefaultButton)(defaultIndex * 256));
