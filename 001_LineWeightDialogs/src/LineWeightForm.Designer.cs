@@ -8,7 +8,8 @@ namespace LineWeightDialogs
         /// <summary>
         /// The layout follows DlgEstilos: the style list on the left; the preview, the name and
         /// text height, the two margins and the three line weights on the right; the buttons below.
-        /// The texts are set by the constructor.
+        /// The constructor fills the title, the list, the boxes and the combos; the labels, group
+        /// boxes and buttons get no text here, since the form's texts are hidden strings.
         /// </summary>
         private void InitializeComponent()
         {
