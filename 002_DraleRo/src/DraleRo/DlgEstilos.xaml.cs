@@ -48,9 +48,9 @@ namespace DraleRo
             // Selecting index 0 raises lbEstilos_SelectionChanged. Because the flag is still
             // false, that handler fills the name box with the first model's name.
             lbEstilos.SelectedIndex = 0; // Tradicional.
-            tbAltoTexto.Text = "2.5";
-            tbMargenHorizontal.Text = "1.25";
-            tbMargenVertical.Text = "1.25";
+            tbAltoTexto.Text = 2.5.ToString();
+            tbMargenHorizontal.Text = 1.25.ToString();
+            tbMargenVertical.Text = 1.25.ToString();
             //
             // Cambiar tamaños de línea.
             //
@@ -836,12 +836,12 @@ namespace DraleRo
             //
             // Archivo de fuente de cada estilo de texto.
             //
-            string[] opcionesColoresLíneas = new string[4]
+            string[] opcionesFuentesLíneas = new string[4]
             {
-                "Negro",
-                "Blanco",
-                "Rojo",
-                "Azul"
+                "arial.ttf",
+                "arial.ttf",
+                "arial.ttf",
+                "arial.ttf"
             };
             //
             _ObjetosId = new List<ObjectId>();
@@ -884,7 +884,7 @@ namespace DraleRo
                         líneaTmp.TextSize = 0.0;
                         try
                         {
-                            líneaTmp.FileName = opcionesColoresLíneas[i];
+                            líneaTmp.FileName = opcionesFuentesLíneas[i];
                         }
                         catch
                         {
