@@ -49,7 +49,7 @@ namespace DraleRo
             if (result != null && result.HasValue && result.Value)
             {
                 // Elegir los estilos de tabla
-                ModTabla_185.ModificarTabla(dlgEstilos);
+                ModTabla.ModificarTabla(dlgEstilos);
                 
             }
 

@@ -1,6 +1,6 @@
 namespace DraleRo
 {
-    internal static class ModTabla_185
+    internal static class ModTabla
     {
         /// <summary>
         /// Aplica al dibujo el estilo de tabla elegido en el diálogo.
