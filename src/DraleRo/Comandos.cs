@@ -120,7 +120,7 @@ namespace DraleRo
             // the command does nothing.
             if (Autodesk.AutoCAD.ApplicationServices.Application.Version.Major != 19 || Autodesk.AutoCAD.ApplicationServices.Application.Version.Minor != 1)
             {
-                DialogResult result = System.Windows.Forms.MessageBox.Show("Menú preconfigurado", "Versiones autoCAD", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                System.Windows.Forms.MessageBox.Show("Menú preconfigurado", "Versiones autoCAD", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return false;
             }
 

@@ -12,7 +12,7 @@ namespace DraleRo
         {
             // The order of this array is the order the list shows, with ByLayer and ByBlock ahead
             // of the real weights, which run from thinnest to thickest.
-            LineWeight[] array = new LineWeight[]
+            LineWeight[] grosores = new LineWeight[]
 			{
 				LineWeight.ByLayer,
 				LineWeight.ByBlock,
@@ -41,10 +41,8 @@ namespace DraleRo
 				LineWeight.LineWeight200,
 				LineWeight.LineWeight211
 			};
-            LineWeight[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            foreach (LineWeight grosor in grosores)
             {
-                LineWeight grosor = array2[i];
                 // Each of the 26 entries is wrapped in its own GrosorLínea, so there is never more
                 // than one item per weight.
                 base.Add(new GrosorLínea(grosor));
@@ -86,8 +84,7 @@ namespace DraleRo
             {
                 // A new converter is created on every read, so this property costs a little each
                 // time it is bound.
-                LineWeightConverter lineWeightConverter = new LineWeightConverter();
-                return lineWeightConverter.ConvertToString(this.lineWeight);
+                return new LineWeightConverter().ConvertToString(this.lineWeight);
             }
         }
 
@@ -137,8 +134,7 @@ namespace DraleRo
             {
                 // Assigning the same value again raises no PropertyChanged, which stops a two-way
                 // binding from echoing back and forth.
-                bool flag = this.valorGrosor != value;
-                if (flag)
+                if (this.valorGrosor != value)
                 {
                     this.valorGrosor = value;
                     // The property name comes from the shared string table. The same entry is used
@@ -150,8 +146,7 @@ namespace DraleRo
 
         private void enviar(string cadena)
         {
-            bool flag = this.PropertyChanged != null;
-            if (flag)
+            if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(cadena));
             }
@@ -182,8 +177,7 @@ namespace DraleRo
             }
             set
             {
-                bool flag = this.valorGrosor != value;
-                if (flag)
+                if (this.valorGrosor != value)
                 {
                     this.valorGrosor = value;
                     this.enviar(StringTable.Get(4258));
@@ -193,8 +187,7 @@ namespace DraleRo
 
         private void enviar(string cadena)
         {
-            bool flag = this.PropertyChanged != null;
-            if (flag)
+            if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(cadena));
             }
@@ -225,8 +218,7 @@ namespace DraleRo
             }
             set
             {
-                bool flag = this.valorGrosor != value;
-                if (flag)
+                if (this.valorGrosor != value)
                 {
                     this.valorGrosor = value;
                     this.enviar(StringTable.Get(4258));
@@ -236,8 +228,7 @@ namespace DraleRo
 
         private void enviar(string cadena)
         {
-            bool flag = this.PropertyChanged != null;
-            if (flag)
+            if (this.PropertyChanged != null)
             {
                 this.PropertyChanged(this, new PropertyChangedEventArgs(cadena));
             }
