@@ -44,7 +44,7 @@ namespace DraleRo
             // Subscribed before the items are generated, so the selected item can take focus once
             // its container exists.
             lbEstilos.ItemContainerGenerator.StatusChanged += ItemContainerGenerator_StatusChanged;
-            bool funcional = lbEstilos.Focus();
+            lbEstilos.Focus();
             // Selecting index 0 raises lbEstilos_SelectionChanged. Because the flag is still
             // false, that handler fills the name box with the first model's name.
             lbEstilos.SelectedIndex = 0; // Tradicional.
@@ -238,7 +238,7 @@ namespace DraleRo
             _Nombre = nuevoNombre; // Se cambia el nombre.
             // From now on, list selections keep this name instead of writing the model name. The
             // flag is never reset while the dialog is open.
-            _sonidoNotificación = true;
+            _nombrePersonalizado = true;
             tbNombreEstilo.Text = nuevoNombre;
         }
 
@@ -274,7 +274,7 @@ namespace DraleRo
                     _Modelo = TRADICIONALA;
                     // The model name replaces the style name only while the user has not set one.
                     // The same applies in every case below.
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALA;
                         _Nombre = TRADICIONALA;
@@ -290,7 +290,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALB;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALB;
                         _Nombre = TRADICIONALB;
@@ -306,7 +306,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALC;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALC;
                         _Nombre = TRADICIONALC;
@@ -322,7 +322,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALD;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALD;
                         _Nombre = TRADICIONALD;
@@ -338,7 +338,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALE;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALE;
                         _Nombre = TRADICIONALE;
@@ -354,7 +354,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALF;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALF;
                         _Nombre = TRADICIONALF;
@@ -370,7 +370,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALG;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALG;
                         _Nombre = TRADICIONALG;
@@ -386,7 +386,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALH;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALH;
                         _Nombre = TRADICIONALH;
@@ -402,7 +402,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = TRADICIONALI;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TRADICIONALI;
                         _Nombre = TRADICIONALI;
@@ -418,7 +418,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = false;
                     _Modelo = TITULO;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = TITULO;
                         _Nombre = TITULO;
@@ -434,7 +434,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = MODELO;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = MODELO;
                         _Nombre = MODELO;
@@ -450,7 +450,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = false;
                     _Modelo = RESUMEN;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = RESUMEN;
                         _Nombre = RESUMEN;
@@ -466,7 +466,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = false;
                     _Modelo = CABECERAA;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAA;
                         _Nombre = CABECERAA;
@@ -482,7 +482,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = false;
                     _Modelo = CABECERAB;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAB;
                         _Nombre = CABECERAB;
@@ -498,7 +498,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = CABECERAC;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAC;
                         _Nombre = CABECERAC;
@@ -513,7 +513,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = true;
                     cbLíneaGruesa.IsEnabled = false;
                     _Modelo = CABECERAD;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAD;
                         _Nombre = CABECERAD;
@@ -529,7 +529,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = CABECERAE;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAE;
                         _Nombre = CABECERAE;
@@ -545,7 +545,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = CABECERABLANCOAZUL;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERABLANCOAZUL;
                         _Nombre = CABECERABLANCOAZUL;
@@ -561,7 +561,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = CABECERABLANCOVERDE;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERABLANCOVERDE;
                         _Nombre = CABECERABLANCOVERDE;
@@ -577,7 +577,7 @@ namespace DraleRo
                     cbLíneaMedia.IsEnabled = false;
                     cbLíneaGruesa.IsEnabled = true;
                     _Modelo = CABECERAVERDEBLANCO;
-                    if (_sonidoNotificación == false)
+                    if (_nombrePersonalizado == false)
                     {
                         tbNombreEstilo.Text = CABECERAVERDEBLANCO;
                         _Nombre = CABECERAVERDEBLANCO;
@@ -735,7 +735,7 @@ namespace DraleRo
                     _Nombre = nombre;
                     // Marks the name as chosen by the user, so that later list selections stop
                     // replacing it.
-                    _sonidoNotificación = true;
+                    _nombrePersonalizado = true;
                     tbNombreEstilo.Text = _Nombre;
                     return true;
                 }
@@ -768,7 +768,7 @@ namespace DraleRo
                 return false;
             }
             _Nombre = nombre;
-            _sonidoNotificación = true;
+            _nombrePersonalizado = true;
             tbNombreEstilo.Text = _Nombre;
             return true;
         }
@@ -826,7 +826,7 @@ namespace DraleRo
             //
             // Nombres de los estilos de texto.
             //
-            string[] opcionesLíneas = new string[4]
+            string[] nombresEstilosTexto = new string[4]
             {
                 "Línea continua",
                 "Línea Discontinuous1",
@@ -836,7 +836,7 @@ namespace DraleRo
             //
             // Archivo de fuente de cada estilo de texto.
             //
-            string[] opcionesFuentesLíneas = new string[4]
+            string[] fuentesEstilosTexto = new string[4]
             {
                 "arial.ttf",
                 "arial.ttf",
@@ -865,32 +865,32 @@ namespace DraleRo
                 {
                     // Existing text styles with these names are reused as they are. Size and font
                     // are set only on ones created here.
-                    if (styleTable.Has(opcionesLíneas[i]))
+                    if (styleTable.Has(nombresEstilosTexto[i]))
                     {
-                        ObjectId ids = styleTable[opcionesLíneas[i]];
+                        ObjectId ids = styleTable[nombresEstilosTexto[i]];
                         _ObjetosId.Add(ids);
                     }
                     else
                     {
-                        TextStyleTableRecord líneaTmp = new TextStyleTableRecord();
-                        líneaTmp.Name = opcionesLíneas[i];
+                        TextStyleTableRecord estiloTextoTmp = new TextStyleTableRecord();
+                        estiloTextoTmp.Name = nombresEstilosTexto[i];
                         // The record is added to the table before AddNewlyCreatedDBObject
                         // registers it with the transaction. Its id is stored at the same index as
                         // its name.
-                        ObjectId ids = styleTable.Add(líneaTmp);
+                        ObjectId ids = styleTable.Add(estiloTextoTmp);
                         _ObjetosId.Add(ids);
                         // A text size of 0 leaves the height to the table style, which sets it
                         // through SetTextHeight.
-                        líneaTmp.TextSize = 0.0;
+                        estiloTextoTmp.TextSize = 0.0;
                         try
                         {
-                            líneaTmp.FileName = opcionesFuentesLíneas[i];
+                            estiloTextoTmp.FileName = fuentesEstilosTexto[i];
                         }
                         catch
                         {
-                            líneaTmp.FileName = "Ninguno";
+                            estiloTextoTmp.FileName = "Ninguno";
                         }
-                        trans.AddNewlyCreatedDBObject(líneaTmp, true);
+                        trans.AddNewlyCreatedDBObject(estiloTextoTmp, true);
                     }
                 }
                 trans.Commit();
@@ -949,10 +949,9 @@ namespace DraleRo
             using (var trans = dBaseTemp.TransactionManager.StartTransaction())
             {
                 var style = trans.GetObject(id, OpenMode.ForWrite) as TableStyle;
-                // 7 = data 1 + title 2 + header 4, which is every row type. Despite its name, this
-                // variable always addresses all rows.
-                int headerRow = 7;      // Filas de título, cabecera y datos.
-                style.SetTextHeight(Altura, headerRow);
+                // 7 = data 1 + title 2 + header 4, which is every row type.
+                int todasLasFilas = 7;      // Filas de título, cabecera y datos.
+                style.SetTextHeight(Altura, todasLasFilas);
                 style.SetAlignment(CellAlignment.MiddleCenter, 2); // Título.
                 // 5 = data 1 + header 4.
                 style.SetAlignment(CellAlignment.MiddleLeft, 5); // Cabecera y datos.
@@ -982,7 +981,7 @@ namespace DraleRo
                         //
                         // Aplicar bordes e inferior de la tabla y donde corresponda.
                         //
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         // Grid line and row arguments are bit flags. Line types: 1 horizontal top,
                         // 2 horizontal inside, 4 horizontal bottom, 8 vertical left, 16 vertical
                         // inside, 32 vertical right. Rows: 1 data, 2 title, 4 header. Here the top
@@ -1010,13 +1009,13 @@ namespace DraleRo
                         //
                         // Cambiar estilo de texto y color de los textos.
                         //
-                        style.SetTextStyle(_ObjetosId[0], headerRow);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetTextStyle(_ObjetosId[0], todasLasFilas);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case TRADICIONALB:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 4, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 2);
                         style.SetGridColor(tablecolor, 4, 2);
@@ -1034,12 +1033,12 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[1], 2);
                         style.SetTextStyle(_ObjetosId[1], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case TRADICIONALC:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1049,9 +1048,9 @@ namespace DraleRo
                         // 40 = 8 + 32, the left and right vertical edges. Applied to all rows,
                         // this gives the outer side border.
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         style.SetGridVisibility(true, 1, 1);
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 1);
                         style.SetGridColor(tablecolor, 1, 1);
@@ -1086,7 +1085,7 @@ namespace DraleRo
                         break;
                     case TRADICIONALD:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1110,12 +1109,12 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[2], 2);
                         style.SetTextStyle(_ObjetosId[2], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case TRADICIONALE:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1137,7 +1136,7 @@ namespace DraleRo
                         //
                         letrafuentecolor = Color.FromRgb(255, 255, 255);
                         filaopc = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetTextStyle(_ObjetosId[0], headerRow);
+                        style.SetTextStyle(_ObjetosId[0], todasLasFilas);
                         style.SetColor(letrafuentecolor, 6);
                         style.SetColor(filaopc, 1);
                         fondotabla = Color.FromRgb(128, 0, 128);
@@ -1146,7 +1145,7 @@ namespace DraleRo
                         break;
                     case TRADICIONALF:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1154,9 +1153,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         style.SetGridVisibility(true, 1, 1);
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 1);
                         style.SetGridColor(tablecolor, 1, 1);
@@ -1184,7 +1183,7 @@ namespace DraleRo
                         break;
                     case TRADICIONALG:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1192,9 +1191,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         style.SetGridVisibility(true, 1, 1);
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 1);
                         style.SetGridColor(tablecolor, 1, 1);
@@ -1220,7 +1219,7 @@ namespace DraleRo
                         break;
                     case TRADICIONALH:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1228,9 +1227,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         // 16 is the inside vertical line. With row flag 5 (data 1 + header 4), it
                         // separates columns everywhere except in the title row.
                         kv = 16;
@@ -1254,12 +1253,12 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[1], 2);
                         style.SetTextStyle(_ObjetosId[1], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case TRADICIONALI:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, kv, 5);
@@ -1281,13 +1280,13 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[1], 2);
                         style.SetTextStyle(_ObjetosId[1], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case TITULO:
                         tablecolor = Color.FromRgb(0, 0, 128);
                         letraborde = Color.FromRgb(215, 215, 215);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaMedia, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1295,9 +1294,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaMedia, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 1);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 1);
@@ -1328,7 +1327,7 @@ namespace DraleRo
                         break;
                     case MODELO:
                         tablecolor = Color.FromRgb(128, 128, 128);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1336,9 +1335,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaFina, kv, 5);
@@ -1359,12 +1358,12 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[3], 2);
                         style.SetTextStyle(_ObjetosId[3], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case RESUMEN:
                         tablecolor = Color.FromRgb(190, 190, 190);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 5);
@@ -1388,7 +1387,7 @@ namespace DraleRo
                         break;
                     case CABECERAA:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaMedia, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1396,9 +1395,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaMedia, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 5);
@@ -1422,13 +1421,13 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 1);
                         style.SetGridColor(tablecolor, kv, 1);
                         letrafuentecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetTextStyle(_ObjetosId[0], headerRow);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetTextStyle(_ObjetosId[0], todasLasFilas);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case CABECERAB:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 5);
@@ -1453,12 +1452,12 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[1], 2);
                         style.SetTextStyle(_ObjetosId[1], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
-                        style.SetBackgroundColorNone(true, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
+                        style.SetBackgroundColorNone(true, todasLasFilas);
                         break;
                     case CABECERAC:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaMedia, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1466,9 +1465,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaMedia, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 5);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 5);
@@ -1490,8 +1489,8 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaFina, kv, 1);
                         style.SetGridColor(tablecolor, kv, 1);
                         letrafuentecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetTextStyle(_ObjetosId[0], headerRow);
-                        style.SetColor(letrafuentecolor, headerRow);
+                        style.SetTextStyle(_ObjetosId[0], todasLasFilas);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
                         fondotabla = Color.FromRgb(255, 255, 95);
                         style.SetBackgroundColor(fondotabla, 6);
                         style.SetBackgroundColorNone(true, 1);
@@ -1499,7 +1498,7 @@ namespace DraleRo
                     case CABECERAD:
                         tablecolor = Color.FromRgb(0, 0, 128);
                         letraborde = Color.FromRgb(215, 215, 215);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaMedia, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1507,9 +1506,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaMedia, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaMedia, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 1);
                         style.SetGridLineWeight(_tamañoLíneaMedia, kv, 1);
@@ -1544,7 +1543,7 @@ namespace DraleRo
                         break;
                     case CABECERAE:
                         tablecolor = Color.FromRgb(255, 255, 255);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         kv = 16;
                         style.SetGridVisibility(true, kv, 1);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, kv, 1);
@@ -1569,7 +1568,7 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[1], 2);
                         style.SetTextStyle(_ObjetosId[1], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
                         fondotabla = Color.FromRgb(182, 182, 182);
                         filaatenuada = Color.FromRgb(225, 225, 225);
                         style.SetBackgroundColor(fondotabla, 6);
@@ -1578,7 +1577,7 @@ namespace DraleRo
                     case CABECERABLANCOAZUL:
                         tablecolor = Color.FromRgb(0, 128, 128);
                         letraborde = Color.FromRgb(0, 255, 255);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1586,9 +1585,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         style.SetGridVisibility(true, 1, 1);
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 1);
                         style.SetGridColor(letraborde, 1, 1);
@@ -1610,7 +1609,7 @@ namespace DraleRo
                         style.SetTextStyle(_ObjetosId[3], 2);
                         style.SetTextStyle(_ObjetosId[3], 4);
                         style.SetTextStyle(_ObjetosId[0], 1);
-                        style.SetColor(letrafuentecolor, headerRow);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
                         fondotabla = Color.FromRgb(0, 0, 0);
                         filaatenuada = Color.FromRgb(0, 128, 128);
                         style.SetBackgroundColor(fondotabla, 6);
@@ -1618,7 +1617,7 @@ namespace DraleRo
                         break;
                     case CABECERABLANCOVERDE:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 4, 1);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
@@ -1649,7 +1648,7 @@ namespace DraleRo
                         break;
                     case CABECERAVERDEBLANCO:
                         tablecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetGridVisibility(false, 63, headerRow);
+                        style.SetGridVisibility(false, 63, todasLasFilas);
                         style.SetGridVisibility(true, 1, 2);
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 1, 2);
                         style.SetGridColor(tablecolor, 1, 2);
@@ -1657,9 +1656,9 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaGruesa, 4, 1);
                         style.SetGridColor(tablecolor, 4, 1);
                         kv = 40;
-                        style.SetGridVisibility(true, kv, headerRow);
-                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, headerRow);
-                        style.SetGridColor(tablecolor, kv, headerRow);
+                        style.SetGridVisibility(true, kv, todasLasFilas);
+                        style.SetGridLineWeight(_tamañoLíneaGruesa, kv, todasLasFilas);
+                        style.SetGridColor(tablecolor, kv, todasLasFilas);
                         style.SetGridVisibility(true, 1, 1);
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 1);
                         style.SetGridColor(tablecolor, 1, 1);
@@ -1673,8 +1672,8 @@ namespace DraleRo
                         style.SetGridLineWeight(_tamañoLíneaFina, 1, 4);
                         style.SetGridColor(tablecolor, 1, 4);
                         letrafuentecolor = Color.FromColorIndex(ColorMethod.ByAci, 7);
-                        style.SetTextStyle(_ObjetosId[0], headerRow);
-                        style.SetColor(letrafuentecolor, headerRow);
+                        style.SetTextStyle(_ObjetosId[0], todasLasFilas);
+                        style.SetColor(letrafuentecolor, todasLasFilas);
                         fondotabla = Color.FromRgb(0, 128, 128);
                         filaatenuada = Color.FromRgb(228, 228, 228);
                         style.SetBackgroundColor(fondotabla, 6);

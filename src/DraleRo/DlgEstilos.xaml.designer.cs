@@ -9,7 +9,7 @@ namespace DraleRo
         // Valores por defecto para el estilo.
         string  _Nombre         = TRADICIONALA;
         string  _Modelo         = TRADICIONALA;
-        bool    _sonidoNotificación = false;
+        bool    _nombrePersonalizado = false;
         double  _Altura         = 2.5;                  // Altura de los textos.
         double  _MargenHorizontal = 1.25;               // Margen horizontal de la tabla.
         double  _MargenVertical = 1.25;                 // Margen vertical de la tabla.
