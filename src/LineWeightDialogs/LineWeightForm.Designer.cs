@@ -14,7 +14,7 @@ namespace LineWeightDialogs
         private void InitializeComponent()
         {
             this.label1 = new Label { Location = new Point(12, 12), Size = new Size(200, 15) };
-            this.lstModificado = new ListBox { Location = new Point(12, 30), Size = new Size(200, 320) };
+            this.lstEstilos = new ListBox { Location = new Point(12, 30), Size = new Size(200, 320) };
             this.picVistaPrevia = new PictureBox { Location = new Point(6, 19), Size = new Size(248, 115), SizeMode = PictureBoxSizeMode.Zoom };
             this.groupBox1 = new GroupBox { Location = new Point(222, 12), Size = new Size(260, 140) };
             this.label5 = new Label { Location = new Point(6, 19), Size = new Size(248, 15) };
@@ -41,7 +41,7 @@ namespace LineWeightDialogs
             this.groupBox3.Controls.AddRange(new Control[] { this.label5, this.textBox4, this.label4, this.textBox3 });
             this.groupBox2.Controls.AddRange(new Control[] { this.label2, this.textBox1, this.label3, this.textBox2 });
             this.groupBox4.Controls.AddRange(new Control[] { this.label6, this.cmbAzul, this.label7, this.cmbNegro, this.label8, this.cmbNaranja });
-            this.Controls.AddRange(new Control[] { this.label1, this.lstModificado, this.groupBox1, this.groupBox3, this.groupBox2, this.groupBox4, this.btnVistaEstilo, this.btnEstilosReferenciaVenta, this.btnCancelar });
+            this.Controls.AddRange(new Control[] { this.label1, this.lstEstilos, this.groupBox1, this.groupBox3, this.groupBox2, this.groupBox4, this.btnVistaEstilo, this.btnEstilosReferenciaVenta, this.btnCancelar });
             this.CancelButton = this.btnCancelar;
             this.ClientSize = new Size(494, 585);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -11,14 +11,14 @@ namespace LineWeightDialogs
         private LineWeight azulWeight;
         private LineWeight negroWeight;
         private LineWeight naranjaWeight;
-        private List<string> nombreEstilosReferenciaVenta;
-        private string nombreLayerPredef;
-        private string nombreLayerClaro;
-        private bool parcelaEstiloCreada;
-        private double ltcModificada;
-        private double ltcLoteSingular;
-        private double ltcFactor;
-        private List<ObjectId> myVCol;
+        private List<string> estilosTablaPredef;
+        private string nombre;
+        private string modelo;
+        private bool nombrePersonalizado;
+        private double altura;
+        private double margenHorizontal;
+        private double margenVertical;
+        private List<ObjectId> objetosId;
         private IContainer components = null;
         private Button btnCancelar;
         private Button btnEstilosReferenciaVenta;
@@ -26,7 +26,7 @@ namespace LineWeightDialogs
         private GroupBox groupBox1;
         private PictureBox picVistaPrevia;
         private Label label1;
-        private ListBox lstModificado;
+        private ListBox lstEstilos;
         private GroupBox groupBox2;
         private TextBox textBox1;
         private Label label2;
@@ -57,28 +57,28 @@ namespace LineWeightDialogs
             base.Text = StringTable.Get(4055);
             string[] items = new string[] { StringTable.Get(1), StringTable.Get(18), StringTable.Get(35), StringTable.Get(52), StringTable.Get(71), StringTable.Get(90), StringTable.Get(109), StringTable.Get(128), StringTable.Get(149), StringTable.Get(170), StringTable.Get(191), StringTable.Get(212), StringTable.Get(233), StringTable.Get(258), StringTable.Get(283), StringTable.Get(308), StringTable.Get(333), StringTable.Get(358), StringTable.Get(377), StringTable.Get(396) };
             // The list gets exactly twenty entries, so index 0 below is always valid.
-            this.lstModificado.Items.AddRange(items);
+            this.lstEstilos.Items.AddRange(items);
             // Selecting an item only works after AddRange, because an empty list rejects index 0.
-            this.lstModificado.SelectedIndex = 0;
+            this.lstEstilos.SelectedIndex = 0;
             this.picVistaPrevia.Image = ImageResources.Clásico4;
             this.textBox4.Text = StringTable.Get(1);
             this.textBox3.Text = StringTable.Get(4150);
             this.textBox2.Text = StringTable.Get(4157);
             this.textBox1.Text = StringTable.Get(4157);
-            this.nombreLayerPredef = StringTable.Get(1);
-            this.nombreLayerClaro = StringTable.Get(1);
-            this.parcelaEstiloCreada = false;
-            this.ltcModificada = 2.5;
-            this.ltcLoteSingular = 1.25;
-            this.ltcFactor = 1.25;
+            this.nombre = StringTable.Get(1);
+            this.modelo = StringTable.Get(1);
+            this.nombrePersonalizado = false;
+            this.altura = 2.5;
+            this.margenHorizontal = 1.25;
+            this.margenVertical = 1.25;
             LineWeightConverter converter = new LineWeightConverter();
             // Each of the three combos gets the same 26 strings in the same order. This keeps them
             // interchangeable when looking up by text.
             foreach (LineWeight weight in this.defaultLineWeights)
             {
-                int num = this.cmbAzul.Items.Add(converter.ConvertToString(weight));
-                int num2 = this.cmbNegro.Items.Add(converter.ConvertToString(weight));
-                int num3 = this.cmbNaranja.Items.Add(converter.ConvertToString(weight));
+                this.cmbAzul.Items.Add(converter.ConvertToString(weight));
+                this.cmbNegro.Items.Add(converter.ConvertToString(weight));
+                this.cmbNaranja.Items.Add(converter.ConvertToString(weight));
             }
             // Starting weights: 0.18 for blue, 0.25 for black and 0.35 for orange.
             this.azulWeight = LineWeight.LineWeight018;
@@ -89,16 +89,16 @@ namespace LineWeightDialogs
             this.cmbAzul.SelectedIndex = this.cmbAzul.FindStringExact(converter.ConvertToString(this.azulWeight));
             this.cmbNegro.SelectedIndex = this.cmbNegro.FindStringExact(converter.ConvertToString(this.negroWeight));
             this.cmbNaranja.SelectedIndex = this.cmbNaranja.FindStringExact(converter.ConvertToString(this.naranjaWeight));
-            bool focused = this.lstModificado.Focus();
-            this.Cargarselectoritems();
+            this.lstEstilos.Focus();
+            this.ObtenerEstilosTablaPredeterminados();
         }
 
         /// <summary>
         /// Obtener los nombres, en minúsculas, de todos los estilos de tabla que hay en el dibujo.
         /// </summary>
-        private void Cargarselectoritems()
+        private void ObtenerEstilosTablaPredeterminados()
         {
-            this.nombreEstilosReferenciaVenta = new List<string>();
+            this.estilosTablaPredef = new List<string>();
             Database dBaseTemp = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
             using (Transaction trans = dBaseTemp.TransactionManager.StartTransaction())
             {
@@ -108,7 +108,7 @@ namespace LineWeightDialogs
                     while (dictEnumer.MoveNext())
                     {
                         TableStyle styleTemp = trans.GetObject(dictEnumer.Current.Value, OpenMode.ForRead) as TableStyle;
-                        this.nombreEstilosReferenciaVenta.Add(styleTemp.Name.ToLower());
+                        this.estilosTablaPredef.Add(styleTemp.Name.ToLower());
                     }
                 }
                 trans.Commit();
