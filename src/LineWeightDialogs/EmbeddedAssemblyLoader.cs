@@ -19,9 +19,9 @@ namespace LineWeightDialogs
             {
                 Assembly executingAssembly = Assembly.GetExecutingAssembly();
                 string name = executingAssembly.GetName().Name;
-                foreach (string str2 in executingAssembly.GetManifestResourceNames())
+                foreach (string resourceName in executingAssembly.GetManifestResourceNames())
                 {
-                    if (name.Equals(str2))
+                    if (name.Equals(resourceName))
                     {
                         Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(name);
                         byte[] buffer = ResourceDecoder.Decode(manifestResourceStream);

@@ -1,7 +1,6 @@
 namespace LineWeightDialogs
 {
     using System.IO;
-    using System.Runtime.CompilerServices;
 
     internal sealed partial class StreamCache
     {
@@ -13,15 +12,11 @@ namespace LineWeightDialogs
 
         static StreamCache()
         {
-            // REFERENCE_FIELDSTREAM starts at int.MaxValue and REFERENCE_STREAM starts at
-            // int.MinValue.
-            REFERENCE_FIELDSTREAM = 0x7fffffff;
-            REFERENCE_STREAM = -2147483648;
+            REFERENCE_FIELDSTREAM = int.MaxValue;
+            REFERENCE_STREAM = int.MinValue;
             STREAM_MAIN = null;
             STREAM_SUB = null;
-            // GetObjectValue returns a plain object unchanged, so this is a private object used
-            // for locking.
-            _SyncObject = RuntimeHelpers.GetObjectValue(new object());
+            _SyncObject = new object();
         }
     }
 }

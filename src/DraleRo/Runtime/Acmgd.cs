@@ -136,14 +136,12 @@ namespace DraleRo.Runtime
         {
             string[] suspiciousClassNames = new string[] { StringTable.Get(4319) };
             string className = DebuggerDetector.GetWindowClassName(window);
-            string[] array = suspiciousClassNames;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < suspiciousClassNames.Length; i++)
             {
-                if (string.Compare(className, array[i], true) == 0)
+                if (string.Compare(className, suspiciousClassNames[i], true) == 0)
                 {
                     DebuggerDetector.suspiciousWindowFound = true;
-                    int result = 0;
-                    return result;
+                    return 0;
                 }
             }
             return 1;
@@ -152,7 +150,7 @@ namespace DraleRo.Runtime
         internal static string GetWindowClassName(IntPtr window)
         {
             StringBuilder className = new StringBuilder(260);
-            int length = DebuggerDetector.GetClassName(window, className, className.Capacity);
+            DebuggerDetector.GetClassName(window, className, className.Capacity);
             return className.ToString();
         }
 
@@ -183,7 +181,7 @@ namespace DraleRo.Runtime
                     }
                 }
                 uint processId = DebuggerDetector.GetCurrentProcessId();
-                IntPtr process = DebuggerDetector.OpenProcess(1024u, 0, processId);
+                IntPtr process = DebuggerDetector.OpenProcess(DebuggerDetector.ProcessQueryInformation, DebuggerDetector.NoInheritHandle, processId);
                 bool flag2 = process != IntPtr.Zero;
                 if (flag2)
                 {
@@ -215,8 +213,7 @@ namespace DraleRo.Runtime
                 {
                     flag5 = true;
                 }
-                bool flag6 = flag5;
-                if (flag6)
+                if (flag5)
                 {
                     return true;
                 }
@@ -539,8 +536,8 @@ namespace DraleRo.Runtime
 
         static ResourceDecoder()
         {
-            ResourceDecoder.decryptedCapacity = 2147483647;
-            ResourceDecoder.inflatedCapacity = -2147483648;
+            ResourceDecoder.decryptedCapacity = int.MaxValue;
+            ResourceDecoder.inflatedCapacity = int.MinValue;
             ResourceDecoder.decryptedStream = null;
             ResourceDecoder.inflatedStream = null;
             ResourceDecoder.syncRoot = new object();
@@ -578,18 +575,16 @@ namespace DraleRo.Runtime
                             break;
                         }
                     }
-                    bool flag4 = flag2;
-                    if (flag4)
+                    if (flag2)
                     {
                         iv = Assembly.GetExecutingAssembly().GetName().GetPublicKeyToken();
                     }
 
                     symmetricAlgorithm.IV = iv;
                     bool flag5 = ResourceDecoder.decryptedStream == null;
-                    bool flag6 = flag5;
-                    if (flag6)
+                    if (flag5)
                     {
-                        bool flag7 = ResourceDecoder.decryptedCapacity == 2147483647;
+                        bool flag7 = ResourceDecoder.decryptedCapacity == int.MaxValue;
                         if (flag7)
                         {
                             ResourceDecoder.decryptedStream = new MemoryStream((int)input.Length);
@@ -602,7 +597,6 @@ namespace DraleRo.Runtime
                     ResourceDecoder.decryptedStream.Position = 0L;
                     ICryptoTransform cryptoTransform = symmetricAlgorithm.CreateDecryptor();
                     int inputBlockSize = cryptoTransform.InputBlockSize;
-                    int outputBlockSize = cryptoTransform.OutputBlockSize;
                     byte[] outputBlock = new byte[cryptoTransform.OutputBlockSize];
                     byte[] inputBlock = new byte[cryptoTransform.InputBlockSize];
                     int position = (int)input.Position;
@@ -626,10 +620,9 @@ namespace DraleRo.Runtime
                     try
                     {
                         bool flag9 = ResourceDecoder.inflatedStream == null;
-                        bool flag10 = flag9;
-                        if (flag10)
+                        if (flag9)
                         {
-                            bool flag11 = ResourceDecoder.inflatedCapacity == -2147483648;
+                            bool flag11 = ResourceDecoder.inflatedCapacity == int.MinValue;
                             if (flag11)
                             {
                                 ResourceDecoder.inflatedStream = new MemoryStream((int)stream.Length * 2);
@@ -668,7 +661,7 @@ namespace DraleRo.Runtime
                 else
                 {
                     byte[] remaining = new byte[input.Length - input.Position];
-                    int readCount = input.Read(remaining, 0, remaining.Length);
+                    input.Read(remaining, 0, remaining.Length);
                     result = remaining;
                 }
             }
