@@ -796,26 +796,7 @@ namespace DraleRo
         /// </summary>
         private void ObtenerEstilosTablaPredeterminados()
         {
-            _estilosTablaPredef = new List<string>();
-            // The names are read from the active document only. The transaction is read-only, and
-            // the commit just ends it.
-            Database dBaseTemp = AcadApp.DocumentManager.MdiActiveDocument.Database;
-            using (Transaction trans = dBaseTemp.TransactionManager.StartTransaction())
-            {
-                DBDictionary styleDict = (DBDictionary)trans.GetObject(dBaseTemp.TableStyleDictionaryId, OpenMode.ForRead);
-                TableStyle styleTemp = null;
-                using (DbDictionaryEnumerator dictEnumer = styleDict.GetEnumerator())
-                {
-                    while (dictEnumer.MoveNext())
-                    {
-                        DBDictionaryEntry pair = dictEnumer.Current;
-                        styleTemp = trans.GetObject(pair.Value, OpenMode.ForRead) as TableStyle;
-                        // Names are stored in lower case so that lookups ignore letter case.
-                        _estilosTablaPredef.Add(styleTemp.Name.ToLower());
-                    }
-                }
-                trans.Commit();
-            }
+            _estilosTablaPredef = ModTabla.ObtenerEstilosTabla();
         }
 
         /// <summary>

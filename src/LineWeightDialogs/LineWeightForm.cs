@@ -98,21 +98,7 @@ namespace LineWeightDialogs
         /// </summary>
         private void ObtenerEstilosTablaPredeterminados()
         {
-            this.estilosTablaPredef = new List<string>();
-            Database dBaseTemp = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
-            using (Transaction trans = dBaseTemp.TransactionManager.StartTransaction())
-            {
-                DBDictionary styleDict = (DBDictionary)trans.GetObject(dBaseTemp.TableStyleDictionaryId, OpenMode.ForRead);
-                using (DbDictionaryEnumerator dictEnumer = styleDict.GetEnumerator())
-                {
-                    while (dictEnumer.MoveNext())
-                    {
-                        TableStyle styleTemp = trans.GetObject(dictEnumer.Current.Value, OpenMode.ForRead) as TableStyle;
-                        this.estilosTablaPredef.Add(styleTemp.Name.ToLower());
-                    }
-                }
-                trans.Commit();
-            }
+            this.estilosTablaPredef = DraleRo.ModTabla.ObtenerEstilosTabla();
         }
 
         protected override void Dispose(bool disposing)
